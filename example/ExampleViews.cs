@@ -27,7 +27,7 @@ namespace qualelia.Client.Example
         public IView CreateView(string viewType)
         {
             if (viewType == "Trend")
-                return new ExampleView(viewType, new[] { 10, 20 }, ViewCommandType.TimeRange | ViewCommandType.TimeStamp);
+                return new ExampleView(viewType, new[] { 10, 20 }, ViewCommandType.TimeRange);
             return new ExampleView(viewType, new[] { 10 }, ViewCommandType.TimeStamp);
         }
 
@@ -84,8 +84,7 @@ namespace qualelia.Client.Example
 
         public void ExecuteCommand(IViewCommand command)
         {
-            TimeRangeCommand range = (TimeRangeCommand)command;
-            Console.WriteLine("{0} shows {1:HH:mm} to {2:HH:mm}", ViewName, range.Start, range.Stop);
+            Console.WriteLine("{0} executes the {1} command", ViewName, command.Type);
         }
     }
 

@@ -39,7 +39,8 @@ namespace qualelia.Client.Example
             // The user drags the tabs to the front: the Panel's order, not the list's, sets the order.
             layout.MainControl.Controls.SetChildIndex(tabs.MainControl, 0);
 
-            Print("all views", ContainedView.GetAllSubViews("", true, false, layout));
+            List<ContainedView> all = ContainedView.GetAllSubViews("", true, false, layout);
+            Print("all views", all);
             Print("all views, bLimitPlr", ContainedView.GetAllSubViews("", true, true, layout));
             Print("Trend views", ContainedView.GetAllSubViews("Trend", true, false, layout));
             Print("Trend views, bLimitPlr", ContainedView.GetAllSubViews("Trend", true, true, layout));
@@ -47,7 +48,6 @@ namespace qualelia.Client.Example
             Print("guid of Trend 2, bLimitPlr", ContainedView.SearchAllSubViews(nestedGuid, true, true, layout));
             Print("view Trend 2", ContainedView.SearchContainedView(nested, true, layout));
 
-            List<ContainedView> all = ContainedView.GetAllSubViews("", true, layout);
             List<ILicensedOptionsView> licensed = new List<ILicensedOptionsView>();
             foreach (ContainedView containedView in all)
                 if (containedView.View is ILicensedOptionsView)
