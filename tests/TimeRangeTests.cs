@@ -51,6 +51,8 @@ namespace qualelia.Client.Tests
             Assert.True(range != new TimeRange(10, 21));
             Assert.False(range == new TimeRange(10, 21));
             Assert.False(range.Equals((object)new TimeRange(11, 20)));
+            Assert.False(range.Equals(null));
+            Assert.False(range.Equals("10 -> 20"));
         }
 
         [Fact]

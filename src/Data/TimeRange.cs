@@ -55,6 +55,9 @@ namespace qualelia.Client.Data
 
         public override bool Equals(object obj)
         {
+            if (!(obj is TimeRange))
+                return false;
+
             TimeRange t = (TimeRange)obj;
             return (this == t);
         }
